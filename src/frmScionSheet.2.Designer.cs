@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace ScionCharacterManager
 {
-    [DesignerGenerated()]
     public partial class frmScionSheet : System.Windows.Forms.Form
     {
         internal virtual System.Windows.Forms.CheckBox chkChaE1

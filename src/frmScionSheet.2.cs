@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace ScionCharacterManager
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class frmScionSheet : Form
     {
         internal virtual CheckBox chkDexE10

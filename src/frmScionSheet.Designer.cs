@@ -3,7 +3,6 @@ namespace ScionCharacterManager
     using System.Runtime.CompilerServices;
     using Microsoft.VisualBasic.CompilerServices;
 
-    [DesignerGenerated()]
     public partial class frmScionSheet : System.Windows.Forms.Form
     {
         internal virtual System.Windows.Forms.CheckBox chkAppE10

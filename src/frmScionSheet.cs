@@ -822,34 +822,43 @@ public partial class frmScionSheet : System.Windows.Forms.Form
 	//Ability arrays
 	AttDat[] AttArray = new AttDat[10];
 	/// <summary>
-	/// Holds 18 entries, indices 0 to 17. Each element is a struct, so unfilled slots have null
+	/// Holds 30 entries, indices 0 to 29. Each element is a struct, so unfilled slots have null
 	/// strings and a Cost of 0.
 	/// </summary>
-	AbDat[] AbArray = new AbDat[18];
+	AbDat[] AbArray = new AbDat[30];
 	/// <summary>
 	/// Holds 6 entries. Domains in each slot stays null until a List is created for it, so adding
 	/// to it first throws NullReferenceException.
 	/// </summary>
 	ChaDat[] ChaArray = new ChaDat[6];
 	/// <summary>
-	/// Holds only 2 entries, indices 0 and 1.
+	/// Holds 22 entries, indices 0 to 21.
 	/// </summary>
-	NatDat[] NatArray = new NatDat[2];
+	NatDat[] NatArray = new NatDat[22];
 	/// <summary>
-	/// Holds 5 entries. FlawID in each slot is null until an array is assigned.
+	/// Holds 16 entries. FlawID in each slot is null until an array is assigned.
 	/// </summary>
-	VirDat[] VirArray = new VirDat[5];
+	VirDat[] VirArray = new VirDat[16];
 	/// <summary>
-	/// Holds 4 entries. Every WepDat field is an array, so each slot needs all seventeen arrays
-	/// created before use; a slot left at its default has every field null.
+	/// Holds 3 entries, and Add grows it by one. The seventeen array fields of WepDat need their
+	/// arrays created before use; a slot left at its default has each of them null.
 	/// </summary>
-	WepDat[] WepArray = new WepDat[4];
+	WepDat[] WepArray = new WepDat[3];
 #endregion
 #region Structures
 	//structures to hold values from the input tables
 	
+	[System.Serializable]
 	private struct AttDat
 		{
+			internal string Name;
+			internal string Ab;
+			internal int Value;
+			internal int Type;
+			internal string Desc;
+			internal bool Favored;
+			internal int EpicValue;
+			internal int Epic;
 			/// <summary>
 			/// Any string field in these structs defaults to null, not to an empty string, until it
 			/// is set.
@@ -869,8 +878,18 @@ public partial class frmScionSheet : System.Windows.Forms.Form
 			internal short[] Power;
 		}
 	
+	[System.Serializable]
 	private struct AbDat
 		{
+			internal string Name;
+			internal string Ab;
+			internal int Value;
+			internal string Desc;
+			internal string Special;
+			internal bool Favored;
+			internal bool Arete;
+			internal int AreteValue;
+			internal int AreteEpic;
 			/// <summary>
 			/// byte holds 0 to 255 and cannot be negative. Arithmetic that goes below 0 or above
 			/// 255 wraps when cast back to byte unless it runs in a checked context.
@@ -886,8 +905,28 @@ public partial class frmScionSheet : System.Windows.Forms.Form
 		}
 	
 	
+	[System.Serializable]
 	private struct ChaDat
 		{
+			internal string Name;
+			internal string Player;
+			internal int Nature;
+			internal int Patheon;
+			internal int God;
+			internal bool GodC;
+			internal string GodN;
+			internal bool GodAuto;
+			internal int Legend;
+			internal int Will;
+			internal int WillUsed;
+			internal int Via;
+			internal int Vib;
+			internal int Vic;
+			internal int Vid;
+			internal int ViaValue;
+			internal int VibValue;
+			internal int VicValue;
+			internal int VidValue;
 			internal string Pantheon;
 			/// <summary>
 			/// The List element type is object, so each domain must be cast back to its real type
@@ -898,8 +937,11 @@ public partial class frmScionSheet : System.Windows.Forms.Form
 		}
 	
 	
+	[System.Serializable]
 	private struct NatDat
 		{
+			internal string Name;
+			internal string Desc;
 			internal string NatOf;
 			/// <summary>
 			/// Both traits are bytes, range 0 to 255.
@@ -909,8 +951,11 @@ public partial class frmScionSheet : System.Windows.Forms.Form
 		}
 	
 	
+	[System.Serializable]
 	private struct VirDat
 		{
+			internal string Name;
+			internal string Desc;
 			/// <summary>
 			/// byte, range 0 to 255.
 			/// </summary>
@@ -926,12 +971,25 @@ public partial class frmScionSheet : System.Windows.Forms.Form
 		}
 	
 	/// <summary>
-	/// Each field is an array indexed by position, so entries at the same index form one item. All
+	/// Each array field is indexed by position, so entries at the same index form one item. All
 	/// arrays in one slot must be sized and filled together; a shorter array throws
 	/// IndexOutOfRangeException where the others still hold data.
 	/// </summary>
+	[System.Serializable]
 	private struct WepDat
 		{
+			internal string Name;
+			internal short AbA;
+			internal short AttH;
+			internal short AttD;
+			internal short AccB;
+			internal short CliB;
+			internal short DamB;
+			internal string DamT;
+			internal short DefB;
+			internal bool PieA;
+			internal short RanB;
+			internal short SpeB;
 			internal string[] Desc;
 			internal string[] Type;
 			internal short[] Cost;
