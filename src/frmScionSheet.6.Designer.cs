@@ -1530,6 +1530,7 @@ namespace ScionCharacterManager
             _cboChaVia.SelectedIndexChanged += cboChaVia_SelectedIndexChanged;
             _cboChaVib.SelectedIndexChanged += cboChaVia_SelectedIndexChanged;
             _cboChaVic.SelectedIndexChanged += cboChaVia_SelectedIndexChanged;
+            _cboChaNature.SelectedIndexChanged += cboChaNature_SelectedIndexChanged;
             foreach (NatDat nature in NatArray)
                 _cboChaNature.Items.Add(nature.Name);
 

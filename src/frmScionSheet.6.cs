@@ -29,6 +29,7 @@ namespace ScionCharacterManager
             WepArray = new WepDat[3];
             DefaultAttributes();
             DefaultAbilities();
+            ChaArray[0] = new ChaDat();
             DefaultCharacter();
             DefaultNature();
             DefaultVirtue();
@@ -42,7 +43,7 @@ namespace ScionCharacterManager
             _txtChaPlayer.Text = ChaArray[0].Player;
             _txtChaCalling.Text = ChaArray[0].Calling;
             _cboChaNature.SelectedIndex = ChaArray[0].Nature;
-            lblChaNatureDesc.Text = NatArray[ChaArray[0].Nature].Desc;
+            _cboChaPantheon.Text = ChaArray[0].Pantheon;
             _cboChaGod.Text = ChaArray[0].GodN;
             ShowDots(_TabPage1, "chkLeg", ChaArray[0].Legend, _txtChaLegNum);
             ShowDots(_TabPage1, "chkWil", ChaArray[0].Will, txtWil);
@@ -234,6 +235,13 @@ namespace ScionCharacterManager
                 ChaArray[0].Vid = index;
         }
 
+        // Stores the chosen nature and shows its description.
+        private void cboChaNature_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ChaArray[0].Nature = _cboChaNature.SelectedIndex;
+            lblChaNatureDesc.Text = NatArray[ChaArray[0].Nature].Desc;
+        }
+
         private void ChaVia_Click(object sender, EventArgs e)
         {
             ChaArray[0].ViaValue = ClickDot(sender, "chkChaVia", null, ChaArray[0].ViaValue);
@@ -316,6 +324,7 @@ namespace ScionCharacterManager
             ChaArray[0].Name = _txtChaName.Text;
             ChaArray[0].Player = _txtChaPlayer.Text;
             ChaArray[0].Calling = _txtChaCalling.Text;
+            ChaArray[0].Pantheon = _cboChaPantheon.Text;
             ChaArray[0].GodN = _cboChaGod.Text;
             for (int i = 0; i < 9; i++)
                 AttArray[i].Favored = ((CheckBox)_TabPage2.Controls["chk" + AttArray[i].Ab + "F"]).Checked;

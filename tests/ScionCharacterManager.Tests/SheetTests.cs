@@ -260,6 +260,9 @@ namespace ScionCharacterManager.Tests
         {
             string path = Path.GetTempFileName();
             Find<TextBox>("txtChaName").Text = "Ada";
+            Find<ComboBox>("cboChaNature").SelectedIndex = 2;
+            Assert.Equal("You live life on the edge.", Shown("lblChaNatureDesc"));
+            Find<ComboBox>("cboChaPantheon").Text = "Netjer";
             Find<ComboBox>("cboChaGod").Text = "Thoth";
             Click("chkPer4");
             Click("chkAbOcc3");
@@ -276,6 +279,9 @@ namespace ScionCharacterManager.Tests
             Assert.Equal("Simon", Shown("txtChaName"));
             Assert.Equal("Simon", form.ssCharacterName.Text);
             Assert.Equal("Zig Za", Shown("cboChaGod"));
+            Assert.Equal("Architect", Shown("cboChaNature"));
+            Assert.Equal("You are a methodical planner.", Shown("lblChaNatureDesc"));
+            Assert.Equal("", Shown("cboChaPantheon"));
             Assert.Equal("1", Shown("txtPer"));
             Assert.Equal("0", Shown("txtAbOcc"));
             Assert.False(Find<CheckBox>("chkAbOccF").Checked);
@@ -290,6 +296,10 @@ namespace ScionCharacterManager.Tests
             Assert.Equal("Ada", Shown("txtChaName"));
             Assert.Equal("Ada", form.ssCharacterName.Text);
             Assert.Equal("Thoth", Shown("cboChaGod"));
+            Assert.Equal("Bravo", Shown("cboChaNature"));
+            Assert.Equal("You live life on the edge.", Shown("lblChaNatureDesc"));
+            Assert.Equal(2, Stored("ChaArray", 0, "Nature"));
+            Assert.Equal("Netjer", Shown("cboChaPantheon"));
             Assert.Equal("1111000000", Dots("chkPer", 10));
             Assert.Equal(4, Stored("AttArray", 6, "Value"));
             Assert.Equal("3", Shown("txtAbOcc"));
