@@ -68,7 +68,7 @@ namespace ScionCharacterManager
             AttArray[4].Favored = false;
             AttArray[4].EpicValue = 0;
             AttArray[4].Epic = 0;
-            AttArray[5].Name = "Apperance";
+            AttArray[5].Name = "Appearance";
             AttArray[5].Ab = "App";
             AttArray[5].Value = 1;
             AttArray[5].Type = 1;
@@ -427,7 +427,7 @@ namespace ScionCharacterManager
             NatArray[11].Name = "Loner";
             NatArray[11].Desc = "You rely on yourself alone.";
             NatArray[12].Name = "Pacifist";
-            NatArray[12].Desc = "You endeavor to solve problems peasefully.";
+            NatArray[12].Desc = "You endeavor to solve problems peacefully.";
             NatArray[13].Name = "Pedagogue";
             NatArray[13].Desc = "You live to teach.";
             NatArray[14].Name = "Penitent";
@@ -445,7 +445,7 @@ namespace ScionCharacterManager
             NatArray[20].Name = "Trickster";
             NatArray[20].Desc = "You live to deceive.";
             NatArray[21].Name = "Visionary";
-            NatArray[21].Desc = "You see the World for what could be, rather then what it is.";
+            NatArray[21].Desc = "You see the World for what could be, rather than what it is.";
         }
 
         public void DefaultVirtue()
